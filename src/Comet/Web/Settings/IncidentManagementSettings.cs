@@ -1,0 +1,6 @@
+namespace Comet.Web.Settings;
+
+public class IncidentManagementSettings
+{
+    public string Host { get; set; }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Threading.Tasks;
+
+namespace Comet.Common.Helpers;
+
+public interface ITimer
+{
+    IDisposable Subscribe(Func<Task> callback);
+}
