@@ -79,7 +79,7 @@ namespace Comet.Common.Constants
                 InvestigatePermissions.Business => Business,
                 InvestigatePermissions.Security => Security,
                 InvestigatePermissions.OccupationalHealth => OccupationalHealth,
-                _ => throw new NotSupportedException($"{global::Comet.Common.Resources.Constants.Constants.Permission} '{permission}' {global::Comet.Common.Resources.Constants.Constants.IsNotSupported}")
+                _ => throw new NotSupportedException($"{(global::Comet.Common.Resources.Constants.Constants.Permission)} '{permission}' {(global::Comet.Common.Resources.Constants.Constants.IsNotSupported)}")
             };
         }
 
@@ -94,7 +94,7 @@ namespace Comet.Common.Constants
                 IncidentManagementPermissions.Business => Business,
                 IncidentManagementPermissions.Security => Security,
                 IncidentManagementPermissions.OccupationalHealth => OccupationalHealth,
-                _ => throw new NotSupportedException($"{global::Comet.Common.Resources.Constants.Constants.Permission} '{permission}' {global::Comet.Common.Resources.Constants.Constants.IsNotSupported}")
+                _ => throw new NotSupportedException($"{(global::Comet.Common.Resources.Constants.Constants.Permission)} '{permission}' {(global::Comet.Common.Resources.Constants.Constants.IsNotSupported)}")
             };
         }
 
@@ -109,7 +109,7 @@ namespace Comet.Common.Constants
                 Business => InvestigatePermissions.Business,
                 Security => InvestigatePermissions.Security,
                 OccupationalHealth => InvestigatePermissions.OccupationalHealth,
-                _ => throw new NotSupportedException($"{global::Comet.Common.Resources.Constants.Constants.Permission}  ' {constant} '  {global::Comet.Common.Resources.Constants.Constants.IsNotSupported}")
+                _ => throw new NotSupportedException($"{(global::Comet.Common.Resources.Constants.Constants.Permission)}  ' {constant} '  {(global::Comet.Common.Resources.Constants.Constants.IsNotSupported)}")
             };
         }
         
@@ -128,7 +128,7 @@ namespace Comet.Common.Constants
                 Business => IncidentManagementPermissions.Business,
                 Security => IncidentManagementPermissions.Security,
                 OccupationalHealth => IncidentManagementPermissions.OccupationalHealth,
-                _ => throw new NotSupportedException($"{global::Comet.Common.Resources.Constants.Constants.Permission}  ' {constant} '  {global::Comet.Common.Resources.Constants.Constants.IsNotSupported}")
+                _ => throw new NotSupportedException($"{(global::Comet.Common.Resources.Constants.Constants.Permission)}  ' {constant} '  {(global::Comet.Common.Resources.Constants.Constants.IsNotSupported)}")
             };
         }
 

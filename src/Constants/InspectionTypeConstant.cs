@@ -34,7 +34,7 @@ namespace Comet.Common.Constants
                 AssuredPermissions.Audit => Audit,
                 AssuredPermissions.Inspection => Inspection,
                 _ => throw new NotSupportedException(
-                    $"{global::Comet.Common.Resources.Constants.Constants.Permission} '{permissions}' {global::Comet.Common.Resources.Constants.Constants.IsNotSupported}")
+                    $"{(global::Comet.Common.Resources.Constants.Constants.Permission)} '{permissions}' {(global::Comet.Common.Resources.Constants.Constants.IsNotSupported)}")
             };
         }
 
@@ -45,7 +45,7 @@ namespace Comet.Common.Constants
                 Audit => AssuredPermissions.Audit,
                 Inspection => AssuredPermissions.Inspection,
                 _ => throw new NotSupportedException(
-                    $"{global::Comet.Common.Resources.Constants.Constants.InspectionType}  ' {inspectionType} '  {global::Comet.Common.Resources.Constants.Constants.IsNotSupported}")
+                    $"{(global::Comet.Common.Resources.Constants.Constants.InspectionType)}  ' {inspectionType} '  {(global::Comet.Common.Resources.Constants.Constants.IsNotSupported)}")
             };
         }
 

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
-using Comet.Common.Resources.Constants;
 
 namespace Comet.Common.Constants;
+using Comet.Common.Resources.Constants;
 
 public static class PifCategoryConstant
 {

@@ -1,8 +1,8 @@
-using Comet.Common.Resources.Constants;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace Comet.Common.Constants;
+using Comet.Common.Resources.Constants;
 
 /// <summary>
 /// These must be kept in alignment with the database.

@@ -1,7 +1,7 @@
-using Comet.Common.Resources.Constants;
 using System.Collections.Generic;
 
 namespace Comet.Common.Constants;
+using Comet.Common.Resources.Constants;
 
 /// <summary>
 /// These must be kept in alignment with the database.

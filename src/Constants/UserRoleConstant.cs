@@ -1,9 +1,9 @@
-using Comet.Common.Resources.Constants;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 
 namespace Comet.Common.Constants;
+using Comet.Common.Resources.Constants;
 
 /// <summary>
 /// Application-wide values for User role types.
