@@ -19,7 +19,7 @@ public static class PermissionConstants
     public const InvestigatePermissions AllInvestigationPermissions = InvestigatePermissions.Safety | InvestigatePermissions.Environmental |
                                                                       InvestigatePermissions.Equipment | InvestigatePermissions.Quality |
                                                                       InvestigatePermissions.Business | InvestigatePermissions.Security |
-                                                                      InvestigatePermissions.Review | InvestigatePermissions.Override |
+                                                                      InvestigatePermissions.Review | InvestigatePermissions.Approval | InvestigatePermissions.Override |
                                                                       InvestigatePermissions.TeamControl | InvestigatePermissions.UserAdmin |
                                                                       InvestigatePermissions.Reporting | InvestigatePermissions.Admin |
                                                                       InvestigatePermissions.LegallyPrivileged | InvestigatePermissions.Write |
