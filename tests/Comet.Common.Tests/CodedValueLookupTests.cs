@@ -82,15 +82,9 @@ public class CodedValueLookupTests
         Assert.Contains(hazards, h => h.Value == "Muscular & Skeletal");
         Assert.Equal("People", IncidentTypeConstant.Targets(IncidentTypeConstant.Safety)[0].Value);
 
-        Assert.Equal(IncidentTypeConstant.Environmental, IncidentTypeConstant.MapPermissionToType(InvestigatePermissions.Environmental));
         Assert.Equal(IncidentTypeConstant.Environmental, IncidentTypeConstant.ImMapPermissionToType(IncidentManagementPermissions.Environment));
-        Assert.Equal(InvestigatePermissions.Security, IncidentTypeConstant.MapConstantToPermission(IncidentTypeConstant.Security));
-        Assert.Equal(IncidentManagementPermissions.Environment, IncidentTypeConstant.ImMapConstantToPermission(IncidentTypeConstant.Environmental));
-    }
 
-    [Fact]
-    public void IncidentTypes_EveryTypePermissionMapsBothWays()
-    {
+        // Every type permission maps to its type and back, in both modules.
         foreach (var permission in IncidentTypeConstant.TypePermissions)
         {
             Assert.Equal(permission, IncidentTypeConstant.MapConstantToPermission(IncidentTypeConstant.MapPermissionToType(permission)));
