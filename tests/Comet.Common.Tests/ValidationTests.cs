@@ -125,14 +125,22 @@ public class ValidationTests
     [Fact]
     public void FileValidation_AcceptsOnlyListedContentTypes()
     {
-        static IFormFile Upload(string contentType) =>
-            new FormFile(new MemoryStream(Encoding.UTF8.GetBytes("x")), 0, 1, "file", "upload")
+        static IFormFile Upload(string contentType, string content)
+        {
+            var bytes = Encoding.Latin1.GetBytes(content);
+            return new FormFile(new MemoryStream(bytes), 0, bytes.Length, "file", "upload")
             {
                 Headers = new HeaderDictionary(),
                 ContentType = contentType
             };
+        }
 
-        Assert.True(FileValidationAttribute.IsValidFile(Upload("application/pdf")));
-        Assert.False(FileValidationAttribute.IsValidFile(Upload("application/x-msdownload")));
+        Assert.True(FileValidationAttribute.IsValidFile(Upload("application/pdf", "%PDF-1.7\n")));
+        Assert.False(FileValidationAttribute.IsValidFile(Upload("application/x-msdownload", "MZ\u0090\0")));
+
+        // A listed type that the content does not fit is refused.
+        Assert.False(FileValidationAttribute.IsValidFile(Upload("image/png", "MZ\u0090\0")));
+        Assert.True(FileValidationAttribute.IsValidFile(Upload("text/plain", "Notes")));
+        Assert.False(FileValidationAttribute.IsValidFile(Upload("text/plain", "MZ\u0090\0")));
     }
 }
