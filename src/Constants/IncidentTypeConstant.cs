@@ -336,7 +336,7 @@ namespace Comet.Common.Constants
 
         private static readonly IList<LookupItem<string>> AllItemsAndAll = new ReadOnlyCollection<LookupItem<string>>(new List<LookupItem<string>>
         {
-            new("All", "All"),
+            new("ALL", "All"),
             new(Safety, GetDescription(Safety)),
             new(Environmental, GetDescription(Environmental)),
             new(Equipment, GetDescription(Equipment)),

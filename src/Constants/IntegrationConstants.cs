@@ -48,7 +48,8 @@ public static class IntegrationConstants
             Running,
             Success,
             Canceled,
-            Failed
+            Failed,
+            Queued
         }.ToImmutableArray();
     }
 

@@ -70,7 +70,7 @@ public static class RootCauseConstant
 
     public static string GetCategoryFromRootCauseCode(string code)
     {
-        switch (code)
+        switch (code ?? string.Empty)
         {
             case var c when c.StartsWith("C"): // C
                 return "Communication";
@@ -93,7 +93,7 @@ public static class RootCauseConstant
 
     public static string SetCategoryFromRootCauseCode(string code)
     {
-        switch (code)
+        switch (code ?? string.Empty)
         {
             case var c when c.StartsWith("C"): // C
                 return Commmunication;

@@ -115,7 +115,7 @@ public class CodedValueLookupTests
     {
         var items = IncidentTypeConstant.GetItemsAndAll();
         Assert.Equal(8, items.Count);
-        Assert.Equal(new("All", "All"), items[0]);
+        Assert.Equal(new("ALL", "All"), items[0]);
         Assert.Equal("ALL", IncidentTypeConstant.GetValueOrAll("All"));
         Assert.Equal(IncidentTypeConstant.Business, IncidentTypeConstant.GetValueOrAll("Business"));
         Assert.Equal("All", IncidentTypeConstant.GetDescriptionOrAll("ALL"));
