@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Microsoft.Extensions.Logging;
 
 namespace Comet.Common.Helpers;
 
@@ -16,11 +17,13 @@ public class SystemTimer : ITimer
 {
     private readonly TimeSpan interval;
     private readonly List<Func<Task>> subscribers = new();
+    private readonly ILogger? logger;
     private Timer? timer;
 
-    public SystemTimer(TimeSpan interval)
+    public SystemTimer(TimeSpan interval, ILogger? logger = null)
     {
         this.interval = interval;
+        this.logger = logger;
     }
 
     private void OnTimer(object? state)
@@ -36,8 +39,9 @@ public class SystemTimer : ITimer
         foreach (var sub in currentSubscribers)
         {
             // Each callback is started without being awaited, so a slow callback does not hold up
-            // the others.
-            Task.Run(() => sub());
+            // the others; a failed one is logged.
+            Task.Run(() => sub()).ContinueWith(t => logger?.LogError(t.Exception, "A timer callback failed."),
+                TaskContinuationOptions.OnlyOnFaulted);
         }
     }
 
