@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using Comet.Common.Constants;
 
 namespace Comet.Common.Attributes;
 
@@ -13,7 +14,7 @@ public class ConsequenceRequiredAttribute : ValidationAttribute
         var type = (string)property.GetValue(context.ObjectInstance, null);
 
         var consequence = (Guid?)value;
-        if (type != "CRT")
+        if (type != SIDTypeConstant.CHART)
         {
             return ValidationResult.Success;
         }

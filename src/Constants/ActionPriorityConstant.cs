@@ -12,32 +12,32 @@ public static class ActionPriorityConstant
 
     public static Dictionary<string, string> ValuesAndDescriptions => new()
     {
-        {"H", ActionPriorityResource.High},
-        {"M", ActionPriorityResource.Medium},
-        {"L", ActionPriorityResource.Low}
+        {High, ActionPriorityResource.High},
+        {Medium, ActionPriorityResource.Medium},
+        {Low, ActionPriorityResource.Low}
     };
 
     public static Dictionary<string, string> Badges => new()
     {
-        {"H", $"<span class='badge badge-primary' style='background-color: {Colors["H"]}; color: white;'>{ActionPriorityResource.High}</span>"},
-        {"M", $"<span class='badge badge-primary' style='background-color: {Colors["M"]}; color: white'>{ActionPriorityResource.Medium}</span>"},
-        {"L", $"<span class='badge badge-primary' style='background-color: {Colors["L"]}; color: white'>{ActionPriorityResource.Low}</span>"}
+        {High, $"<span class='badge badge-primary' style='background-color: {Colors[High]}; color: white;'>{ActionPriorityResource.High}</span>"},
+        {Medium, $"<span class='badge badge-primary' style='background-color: {Colors[Medium]}; color: white'>{ActionPriorityResource.Medium}</span>"},
+        {Low, $"<span class='badge badge-primary' style='background-color: {Colors[Low]}; color: white'>{ActionPriorityResource.Low}</span>"}
     };
 
     public static Dictionary<string, string> Colors => new()
     {
-        { "H", "#DF2E2E" },
-        { "M", "#F19E22" },
-        { "L", "#007FFF" }
+        { High, "#DF2E2E" },
+        { Medium, "#F19E22" },
+        { Low, "#007FFF" }
     };
     
     public static string? GetDescription(string? value)
     {
         return value switch
         {
-            "H" => ActionPriorityResource.High,
-            "M" => ActionPriorityResource.Medium,
-            "L" => ActionPriorityResource.Low,
+            High => ActionPriorityResource.High,
+            Medium => ActionPriorityResource.Medium,
+            Low => ActionPriorityResource.Low,
             _ => value
         };
     }

@@ -252,20 +252,20 @@ public static class RootCauseConstant
 
     public static Dictionary<string, string> SuperCategories => new()
     {
-        { "C", Constants.Communication },
+        { Commmunication, Constants.Communication },
         { OperatingEnvironment, Constants.OperatingEnvironment },
-        { "M", Constants.Management },
-        { "E", Constants.Equipment },
-        { "T", Constants.Training }
+        { Management, Constants.Management },
+        { Equipment, Constants.Equipment },
+        { Training, Constants.Training }
     };
 
     public static Dictionary<string, string> Categories => new()
     {
-        { "C", "Communication" },
+        { Commmunication, "Communication" },
         { OperatingEnvironment, "OperatingEnvironment" },
-        { "M", "Management" },
-        { "E", "Equipment" },
-        { "T", "Training" }
+        { Management, "Management" },
+        { Equipment, "Equipment" },
+        { Training, "Training" }
     };
 
     public static Dictionary<string, string> SubCategories => new()

@@ -2,17 +2,18 @@ namespace Comet.Common.Permissions;
 using System;
 using System.Linq;
 using System.Security.Claims;
+using Comet.Common.Constants;
 
 public static class ClaimsPrincipalExtensions
 {
     // Extension method converts Claims in to PermissionSet-object
     public static PermissionSet ToPermissionSet(this ClaimsPrincipal principal)
     {
-        var at = GetFromClaims<ActionTrackerPermissions>(principal, "ActionTrackerPermission");
-        var assured = GetFromClaims<AssuredPermissions>(principal, "AssuredPermission");
-        var ee = GetFromClaims<ExpertExtensionPermissions>(principal, "ExpertExtensionPermission");
-        var im = GetFromClaims<IncidentManagementPermissions>(principal, "IncidentManagementPermission");
-        var i = GetFromClaims<InvestigatePermissions>(principal, "InvestigatePermission");
+        var at = GetFromClaims<ActionTrackerPermissions>(principal, ApplicationClaimConstants.ActionTrackerPermission);
+        var assured = GetFromClaims<AssuredPermissions>(principal, ApplicationClaimConstants.AssuredPermission);
+        var ee = GetFromClaims<ExpertExtensionPermissions>(principal, ApplicationClaimConstants.ExpertExtensionPermission);
+        var im = GetFromClaims<IncidentManagementPermissions>(principal, ApplicationClaimConstants.IncidentManagementPermission);
+        var i = GetFromClaims<InvestigatePermissions>(principal, ApplicationClaimConstants.InvestigatePermission);
 
         return new PermissionSet
         {
