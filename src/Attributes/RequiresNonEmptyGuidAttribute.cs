@@ -8,9 +8,8 @@ namespace Comet.Common.Attributes
     {
         public override bool IsValid(object value)
         {
-            if (value is Guid)
+            if (value is Guid guid)
             {
-                var guid = (Guid)value;
                 return guid != Guid.Empty;
             }
 

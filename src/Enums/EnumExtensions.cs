@@ -17,7 +17,6 @@ public static class EnumExtensions
 
         var memInfo = type.GetFields()
             .Where(q => q.Name != "value__")
-            .ToArray()
             .Where(x => x.Name == e.ToString()).FirstOrDefault();
 
         if (memInfo == null)
